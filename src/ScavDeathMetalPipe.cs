@@ -4,7 +4,6 @@ using Menu;
 using UnityEngine;
 using System.Security;
 using System.Collections.Generic;
-using Collections = System.Collections;
 
 namespace RainWorldAssetSwaps
 {
